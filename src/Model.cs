@@ -1,0 +1,7 @@
+namespace PasekPostępu.Model
+{
+    public class Model
+    {
+        public double Wartość = 0;
+    }
+}
