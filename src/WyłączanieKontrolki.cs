@@ -15,12 +15,12 @@ namespace PasekPostępu
         }
         protected override void OnAttached()
         {
-            var aktywowanyStrumień = AssociatedObject;
-            if (aktywowanyStrumień != null)
-                aktywowanyStrumień.KeyDown += e_KeyDown;
+            var kontrolka = AssociatedObject;
+            if (kontrolka != null)
+                kontrolka.KeyDown += Kontrolka_KeyDown;
         }
 
-        private void e_KeyDown(object sender, KeyEventArgs e)
+        private void Kontrolka_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.Key == Klawisz)
                 (sender as UIElement).IsEnabled = false;
